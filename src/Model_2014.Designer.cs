@@ -1,10 +1,23 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM 关系源元数据
+
+[assembly: EdmRelationshipAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LORDANOR.EF.Rfa_Tb_Family), "Rfa_Tb_ParameterDef", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LORDANOR.EF.Rfa_Tb_ParameterDef), true)]
+[assembly: EdmRelationshipAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LORDANOR.EF.Rfa_Tb_FamilyTypes), "Rfa_Tb_ParameterValue", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LORDANOR.EF.Rfa_Tb_ParameterValue), true)]
+[assembly: EdmRelationshipAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LORDANOR.EF.Rfa_Tb_ParameterDef), "Rfa_Tb_ParameterValue", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LORDANOR.EF.Rfa_Tb_ParameterValue), true)]
+[assembly: EdmRelationshipAttribute("S_DB_Rfa_StroeModel", "FK_PARAMETE_REFERENCE_FAMILIES", "S_Rfa_Tb_Family", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LORDANOR.EF.S_Rfa_Tb_Family), "S_Rfa_Tb_ParameterDef", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LORDANOR.EF.S_Rfa_Tb_ParameterDef), true)]
+[assembly: EdmRelationshipAttribute("S_DB_Rfa_StroeModel", "FK_PARAMETE_REFERENCE_FAMILYTY", "S_Rfa_Tb_FamilyTypes", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LORDANOR.EF.S_Rfa_Tb_FamilyTypes), "S_Rfa_Tb_ParameterValue", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LORDANOR.EF.S_Rfa_Tb_ParameterValue), true)]
+[assembly: EdmRelationshipAttribute("S_DB_Rfa_StroeModel", "FK_PARAMETE_REFERENCE_PARAMETE", "S_Rfa_Tb_ParameterDef", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LORDANOR.EF.S_Rfa_Tb_ParameterDef), "S_Rfa_Tb_ParameterValue", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LORDANOR.EF.S_Rfa_Tb_ParameterValue), true)]
+[assembly: EdmRelationshipAttribute("S_DB_Rfa_StroeModel", "FK_BUSSINES_REFERENCE_FAMILYST", "S_Rfa_Tb_RootDirectory", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(LORDANOR.EF.S_Rfa_Tb_RootDirectory), "S_Rfa_Tb_TreeNode", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LORDANOR.EF.S_Rfa_Tb_TreeNode), true)]
+
+#endregion
 
 namespace LORDANOR.EF
 {

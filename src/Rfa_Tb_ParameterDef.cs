@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace LORDANOR.EF
 {
@@ -13,8 +13,8 @@ namespace LORDANOR.EF
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BRAVETIX_LORDANORModel2014", Name="Rfa_Tb_ParameterDef")]
-    public partial class Rfa_Tb_ParameterDef : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BRAVETIX_LORDANORModel2014", Name="Rfa_Tb_ParameterDef")]
+    public partial class Rfa_Tb_ParameterDef : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -45,7 +45,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid ID
         {
             get
@@ -79,7 +79,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid FamilyId
         {
             get
@@ -107,7 +107,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Name
         {
             get
@@ -132,7 +132,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Byte> StorageType
         {
             get
@@ -158,7 +158,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Formula
         {
             get
@@ -183,7 +183,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> ParameterType
         {
             get
@@ -209,7 +209,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Remark
         {
             get
@@ -234,7 +234,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> DeleteFlag
         {
             get
@@ -260,7 +260,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String CreateBy
         {
             get
@@ -286,7 +286,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> CreateDate
         {
             get
@@ -310,7 +310,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UpdateBy
         {
             get
@@ -334,7 +334,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> UpdateDate
         {
             get
@@ -360,7 +360,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> GroupId
         {
             get
@@ -386,7 +386,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> IsInstance
         {
             get
@@ -416,7 +416,7 @@ namespace LORDANOR.EF
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -426,13 +426,13 @@ namespace LORDANOR.EF
             {
                 // Reading Value returns null when the related family is not loaded, even if
                 // FamilyId is set; load it through Rfa_Tb_FamilyReference first.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family").Value;
             }
             // Assigning a family here changes the relationship, and for a tracked entity Entity
             // Framework keeps FamilyId in step with the assigned entity.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family").Value = value;
             }
         }
         /// <summary>
@@ -440,13 +440,13 @@ namespace LORDANOR.EF
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Rfa_Tb_Family> Rfa_Tb_FamilyReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Rfa_Tb_Family> Rfa_Tb_FamilyReference
         {
             get
             {
                 // The reference object exposes Load and IsLoaded for this relationship and is the
                 // same one that the Rfa_Tb_Family property reads.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family");
             }
             set
             {
@@ -454,24 +454,24 @@ namespace LORDANOR.EF
                 // setter exists so serializers can restore the reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterValue")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterValue")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Rfa_Tb_ParameterValue> Rfa_Tb_ParameterValue
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Rfa_Tb_ParameterValue> Rfa_Tb_ParameterValue
         {
             get
             {
                 // The collection holds the values of this definition across all family types; it
                 // is empty until loaded or added to, not null.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Rfa_Tb_ParameterValue>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterValue");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Rfa_Tb_ParameterValue>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterValue");
             }
             set
             {
@@ -480,7 +480,7 @@ namespace LORDANOR.EF
                 // owner.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Rfa_Tb_ParameterValue>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterValue", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Rfa_Tb_ParameterValue>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterValue", value);
                 }
             }
         }

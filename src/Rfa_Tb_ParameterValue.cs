@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace LORDANOR.EF
 {
@@ -12,9 +12,9 @@ namespace LORDANOR.EF
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BRAVETIX_LORDANORModel2014", Name="Rfa_Tb_ParameterValue")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BRAVETIX_LORDANORModel2014", Name="Rfa_Tb_ParameterValue")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Rfa_Tb_ParameterValue : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Rfa_Tb_ParameterValue : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -49,7 +49,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid ID
         {
             get
@@ -82,7 +82,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid ParamDefId
         {
             get
@@ -108,7 +108,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Guid FamilyTypeId
         {
             get
@@ -134,7 +134,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> StorageType
         {
             get
@@ -160,7 +160,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String StorageValue
         {
             get
@@ -186,7 +186,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Remark
         {
             get
@@ -211,7 +211,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> DeleteFlag
         {
             get
@@ -237,7 +237,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String CreateBy
         {
             get
@@ -263,7 +263,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> CreateDate
         {
             get
@@ -287,7 +287,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UpdateBy
         {
             get
@@ -311,7 +311,7 @@ namespace LORDANOR.EF
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> UpdateDate
         {
             get
@@ -340,7 +340,7 @@ namespace LORDANOR.EF
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -349,11 +349,11 @@ namespace LORDANOR.EF
             get
             {
                 // Value is null until the family type is loaded, even when FamilyTypeId is set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes").Value = value;
             }
         }
         /// <summary>
@@ -361,13 +361,13 @@ namespace LORDANOR.EF
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Rfa_Tb_FamilyTypes> Rfa_Tb_FamilyTypesReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Rfa_Tb_FamilyTypes> Rfa_Tb_FamilyTypesReference
         {
             get
             {
                 // This reference object is the one to Load when the family type is needed but not
                 // yet fetched.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes");
             }
             set
             {
@@ -375,14 +375,14 @@ namespace LORDANOR.EF
                 // setter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BRAVETIX_LORDANORModel2014", "FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -392,13 +392,13 @@ namespace LORDANOR.EF
             {
                 // Both ends of FK_PARAMETE_REFERENCE_PARAMETE share the relationship name used on
                 // Rfa_Tb_ParameterDef; renaming it on one side breaks the other.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef").Value;
             }
             // Assigning a definition here also moves this value between definitions' collections
             // when both are tracked.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef").Value = value;
             }
         }
         /// <summary>
@@ -406,18 +406,18 @@ namespace LORDANOR.EF
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Rfa_Tb_ParameterDef> Rfa_Tb_ParameterDefReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Rfa_Tb_ParameterDef> Rfa_Tb_ParameterDefReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef");
             }
             set
             {
                 // Null is ignored, so the existing reference to the definition stays in place.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Rfa_Tb_ParameterDef>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_PARAMETE", "Rfa_Tb_ParameterDef", value);
                 }
             }
         }

@@ -8,8 +8,8 @@ namespace LORDANOR.EF
     /// </summary>
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BRAVETIX_LORDANORModel2014", Name="Rfa_Tb_User")]
-    public class Rfa_Tb_User : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BRAVETIX_LORDANORModel2014", Name="Rfa_Tb_User")]
+    public class Rfa_Tb_User : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Rfa_Tb_User object.
@@ -35,7 +35,7 @@ namespace LORDANOR.EF
         #region Primitive Properties
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Id
         {
             get
@@ -55,7 +55,7 @@ namespace LORDANOR.EF
                     this.ReportPropertyChanging("Id");
                     // For value types SetValidValue passes the value through unchanged; the call
                     // keeps every setter in the same shape.
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
@@ -63,7 +63,7 @@ namespace LORDANOR.EF
         private int _Id;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string UserName
         {
             get
@@ -77,14 +77,14 @@ namespace LORDANOR.EF
                 this.ReportPropertyChanging("UserName");
                 // The false argument rejects null: the column is declared non-nullable, so
                 // assigning null throws here instead of failing later when changes are saved.
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("UserName");
             }
         }
         private string _UserName;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string RealName
         {
             get
@@ -96,14 +96,14 @@ namespace LORDANOR.EF
                 // The true argument lets null through, matching the nullable column; null and an
                 // empty string are kept as different values.
                 this.ReportPropertyChanging("RealName");
-                _RealName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RealName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RealName");
             }
         }
         private string _RealName;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string UserPwd
         {
             get
@@ -115,14 +115,14 @@ namespace LORDANOR.EF
                 this.ReportPropertyChanging("UserPwd");
                 // The password is stored exactly as given; the setter applies no transformation,
                 // and null is rejected the same way as for UserName.
-                _UserPwd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UserPwd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("UserPwd");
             }
         }
         private string _UserPwd;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Sexs
         {
             get
@@ -134,14 +134,14 @@ namespace LORDANOR.EF
                 this.ReportPropertyChanging("Sexs");
                 // Nullable ints are stored as given, including null; no range or code check is
                 // applied to the value.
-                _Sexs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Sexs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Sexs");
             }
         }
         private global::System.Nullable<int> _Sexs;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Address
         {
             get
@@ -151,14 +151,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
         private string _Address;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Telephone
         {
             get
@@ -168,14 +168,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("Telephone");
-                _Telephone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telephone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Telephone");
             }
         }
         private string _Telephone;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Mobile
         {
             get
@@ -185,14 +185,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Mobile");
             }
         }
         private string _Mobile;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Email
         {
             get
@@ -202,14 +202,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
         private string _Email;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Status
         {
             get
@@ -221,14 +221,14 @@ namespace LORDANOR.EF
                 this.ReportPropertyChanging("Status");
                 // Status, UserType, DeleteFlag and Invited take any int or null; whatever meaning
                 // their values carry is applied by callers, not enforced here.
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Status");
             }
         }
         private global::System.Nullable<int> _Status;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> UserType
         {
             get
@@ -238,14 +238,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("UserType");
-                _UserType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserType");
             }
         }
         private global::System.Nullable<int> _UserType;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> DeleteFlag
         {
             get
@@ -257,14 +257,14 @@ namespace LORDANOR.EF
                 this.ReportPropertyChanging("DeleteFlag");
                 // DeleteFlag only holds a value; setting it does not remove the row or detach the
                 // entity from the context.
-                _DeleteFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeleteFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DeleteFlag");
             }
         }
         private global::System.Nullable<int> _DeleteFlag;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CompanyId
         {
             get
@@ -277,14 +277,14 @@ namespace LORDANOR.EF
                 // property here, so a value pointing at a missing company or department is only
                 // caught by database constraints, if any exist.
                 this.ReportPropertyChanging("CompanyId");
-                _CompanyId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CompanyId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CompanyId");
             }
         }
         private int _CompanyId;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int DepartmentId
         {
             get
@@ -294,14 +294,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("DepartmentId");
-                _DepartmentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DepartmentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DepartmentId");
             }
         }
         private int _DepartmentId;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Remark
         {
             get
@@ -311,14 +311,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("Remark");
-                _Remark = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Remark = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Remark");
             }
         }
         private string _Remark;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string CreateBy
         {
             get
@@ -330,14 +330,14 @@ namespace LORDANOR.EF
                 this.ReportPropertyChanging("CreateBy");
                 // Audit fields are not filled automatically; CreateBy, CreateDate, UpdateBy and
                 // UpdateDate stay null unless the caller sets them before saving.
-                _CreateBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CreateBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CreateBy");
             }
         }
         private string _CreateBy;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> CreateDate
         {
             get
@@ -349,14 +349,14 @@ namespace LORDANOR.EF
                 this.ReportPropertyChanging("CreateDate");
                 // The DateTime is stored with whatever Kind the caller supplies; no conversion to
                 // local or universal time happens here.
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _CreateDate;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string UpdateBy
         {
             get
@@ -366,14 +366,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("UpdateBy");
-                _UpdateBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UpdateBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UpdateBy");
             }
         }
         private string _UpdateBy;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> UpdateDate
         {
             get
@@ -383,14 +383,14 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("UpdateDate");
-                _UpdateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UpdateDate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _UpdateDate;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Invited
         {
             get
@@ -400,7 +400,7 @@ namespace LORDANOR.EF
             set
             {
                 this.ReportPropertyChanging("Invited");
-                _Invited = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Invited = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Invited");
             }
         }

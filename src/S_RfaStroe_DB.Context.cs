@@ -2,9 +2,9 @@
 
 namespace LORDANOR.EF
 {
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     /// <summary>
     /// Object context for the family catalogue; every set and AddTo method names its entity set by
