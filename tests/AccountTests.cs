@@ -112,13 +112,13 @@ namespace LORDANOR.EF.Tests
         {
             using (var db = EFFactory.GetBRAVETIXLordaNorContext())
             {
-                var company = Rfa_Tb_Company.CreateRfa_Tb_Company(0);
-                company.CompanyName = "Company " + Database.Tag();
-                db.AddToRfa_Tb_Company(company);
+                var jurisdiction = Rfa_Tb_Jurisdiction.CreateRfa_Tb_Jurisdiction(0);
+                jurisdiction.JurisdictionName = "Jurisdiction " + Database.Tag();
+                db.AddToRfa_Tb_Jurisdiction(jurisdiction);
                 db.SaveChanges();
 
-                company.Id = company.Id;
-                Assert.Throws<InvalidOperationException>(() => company.Id = company.Id + 1);
+                jurisdiction.Id = jurisdiction.Id;
+                Assert.Throws<InvalidOperationException>(() => jurisdiction.Id = jurisdiction.Id + 1);
             }
         }
     }
