@@ -43,14 +43,15 @@ namespace LORDANOR.EF
                 comm.ExecuteNonQuery();
 
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                // Rethrowing the caught object resets its stack trace to this line, so the trace
-                // shows this method rather than the original throw site.
-                throw e;
+                // Rethrows as is, so the stack trace keeps the original throw site.
+                throw;
             }
             finally
             {
+                // Hands the parameters back, so the caller may pass them again.
+                comm.Parameters.Clear();
                 // Closes even when execution fails; pass false when the caller still needs the
                 // connection afterwards, such as inside its own transaction.
                 if (needClose)

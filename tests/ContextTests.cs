@@ -65,15 +65,17 @@ namespace LORDANOR.EF.Tests
             using (var db = EFFactory.GetBRAVETIXLordaNorContext())
             {
                 Guid familyId = FamilyCatalogueTests.AddFamily(db, Database.Tag());
+                var parameters = new[] { FamilyId(familyId) };
 
-                EFHelper.ExcuteFunction("BRAVETIX_LORDANORCONTEXT.DeleteFamily", new[] { FamilyId(familyId) }, db, false);
+                EFHelper.ExcuteFunction("BRAVETIX_LORDANORCONTEXT.DeleteFamily", parameters, db, false);
                 Assert.Equal(ConnectionState.Open, db.Connection.State);
 
-                EFHelper.ExcuteFunction("BRAVETIX_LORDANORCONTEXT.DeleteFamily", new[] { FamilyId(familyId) }, db, true);
+                EFHelper.ExcuteFunction("BRAVETIX_LORDANORCONTEXT.DeleteFamily", parameters, db, true);
                 Assert.Equal(ConnectionState.Closed, db.Connection.State);
 
-                Assert.ThrowsAny<Exception>(() =>
-                    EFHelper.ExcuteFunction("BRAVETIX_LORDANORCONTEXT.NoSuchFunction", new[] { FamilyId(familyId) }, db, true));
+                var failure = Assert.ThrowsAny<Exception>(() =>
+                    EFHelper.ExcuteFunction("BRAVETIX_LORDANORCONTEXT.NoSuchFunction", parameters, db, true));
+                Assert.Contains("System.Data.Entity.Core.EntityClient.EntityCommand", failure.StackTrace);
                 Assert.Equal(ConnectionState.Closed, db.Connection.State);
             }
         }
