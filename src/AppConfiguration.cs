@@ -3,7 +3,7 @@ using System.Configuration;
 namespace BRAVETIX.DataAccess
 {
     /// <summary>
-    /// 应用程序配置：从配置文件的 connectionStrings 节读取主库与商城库的连接字符串。
+    /// 应用程序配置：从配置文件的 connectionStrings 节读取主库与商城库的连接字符串；缺少的项读作 null。
     /// </summary>
     public static class AppConfiguration
     {
@@ -12,7 +12,7 @@ namespace BRAVETIX.DataAccess
         /// </summary>
         public static string ConnectionString
         {
-            get { return ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString; }
+            get { return ConfigurationManager.ConnectionStrings["ConnectionString"]?.ConnectionString; }
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace BRAVETIX.DataAccess
         /// </summary>
         public static string S_ConnectionString
         {
-            get { return ConfigurationManager.ConnectionStrings["S_ConnectionString"].ConnectionString; }
+            get { return ConfigurationManager.ConnectionStrings["S_ConnectionString"]?.ConnectionString; }
         }
     }
 }

@@ -1,8 +1,11 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Data.Entity;
 using System.Data.Entity.Core.EntityClient;
+using System.IO;
 using System.Linq;
+using SqlServerStandIn;
 using Xunit;
 
 namespace LORDANOR.EF.Tests
@@ -77,6 +80,34 @@ namespace LORDANOR.EF.Tests
                     EFHelper.ExcuteFunction("BRAVETIX_LORDANORCONTEXT.NoSuchFunction", parameters, db, true));
                 Assert.Contains("System.Data.Entity.Core.EntityClient.EntityCommand", failure.StackTrace);
                 Assert.Equal(ConnectionState.Closed, db.Connection.State);
+            }
+        }
+
+        [Fact]
+        public void MainContextOpensWhenTheConfigHoldsOnlyTheMainConnectionString()
+        {
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<configuration><connectionStrings><add name=\"ConnectionString\" " +
+                "connectionString=\"Host=127.0.0.1;Port=55432;Username=postgres;Database=lordanor\" /></connectionStrings></configuration>");
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
+            AppDomain domain = AppDomain.CreateDomain("main database only", null, setup);
+            try
+            {
+                domain.DoCallBack(CountCompanies);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+
+        private static void CountCompanies()
+        {
+            DbConfiguration.SetConfiguration(new PostgresConfiguration());
+            using (var db = EFFactory.GetBRAVETIXLordaNorContext())
+            {
+                db.Rfa_Tb_Company.Count();
             }
         }
 
