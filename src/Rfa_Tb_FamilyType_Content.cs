@@ -82,8 +82,8 @@ namespace LORDANOR.EF {
         [DataMemberAttribute()]
         public byte[] Pic2d {
             get {
-                // The getter hands back the stored array itself; editing it in place is not
-                // reported, so replace the array to have the change saved.
+                // The getter hands back a copy of the stored array; editing it in place changes
+                // nothing, so replace the array to have the change saved.
                 return StructuralObject.GetValidValue(this._Pic2d);
             }
             set {

@@ -254,8 +254,8 @@ namespace LORDANOR.EF {
         [DataMemberAttribute()]
         public EntityCollection<Rfa_Tb_ParameterValue> Rfa_Tb_ParameterValue {
             get {
-                // Returns the collection tracked by the relationship manager; related rows load
-                // only when loaded or included by the caller.
+                // Returns the collection tracked by the relationship manager; with lazy loading on,
+                // related rows load on first read while the entity is attached.
                 return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Rfa_Tb_ParameterValue>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_ParameterValue");
             }
             set {

@@ -64,8 +64,8 @@ namespace LORDANOR.EF {
         [DataMemberAttribute()]
         public byte[] FileContent {
             get {
-                // Returns the stored array through Entity Framework's value helper; callers that
-                // change bytes in place bypass change tracking, so assign a new array to persist
+                // Returns a copy of the stored array through Entity Framework's value helper;
+                // changing its bytes in place changes nothing, so assign a new array to persist
                 // edits.
                 return StructuralObject.GetValidValue(this._FileContent);
             }

@@ -424,8 +424,8 @@ namespace LORDANOR.EF
         {
             get
             {
-                // Reading Value returns null when the related family is not loaded, even if
-                // FamilyId is set; load it through Rfa_Tb_FamilyReference first.
+                // Reading Value loads the related family on first read while attached (lazy loading
+                // is on); detached, it stays null until loaded through Rfa_Tb_FamilyReference.
                 return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_Family>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILIES", "Rfa_Tb_Family").Value;
             }
             // Assigning a family here changes the relationship, and for a tracked entity Entity

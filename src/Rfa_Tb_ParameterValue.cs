@@ -348,7 +348,7 @@ namespace LORDANOR.EF
         {
             get
             {
-                // Value is null until the family type is loaded, even when FamilyTypeId is set.
+                // Value loads the family type on first read while attached (lazy loading is on).
                 return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Rfa_Tb_FamilyTypes>("BRAVETIX_LORDANORModel2014.FK_PARAMETE_REFERENCE_FAMILYTY", "Rfa_Tb_FamilyTypes").Value;
             }
             set
