@@ -87,8 +87,8 @@ namespace LORDANOR.EF.Tests
         public void MainContextOpensWhenTheConfigHoldsOnlyTheMainConnectionString()
         {
             string config = Path.GetTempFileName();
-            File.WriteAllText(config, "<configuration><connectionStrings><add name=\"ConnectionString\" " +
-                "connectionString=\"Host=127.0.0.1;Port=55432;Username=postgres;Database=lordanor\" /></connectionStrings></configuration>");
+            File.WriteAllText(config, "<configuration><connectionStrings><add name=\"ConnectionString\" connectionString=\"" +
+                ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString + "\" /></connectionStrings></configuration>");
             var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
             AppDomain domain = AppDomain.CreateDomain("main database only", null, setup);
             try
