@@ -975,8 +975,7 @@ namespace LORDANOR.EF
             builder.Provider = providerString;
             builder.ProviderConnectionString = BRAVETIX.DataAccess.AppConfiguration.ConnectionString;
             builder.Metadata = "res://*/BRAVETIX_LORDANORModel2014.csdl|res://*/BRAVETIX_LORDANORModel2014.ssdl|res://*/BRAVETIX_LORDANORModel2014.msl";
-            BRAVETIX_LORDANORCONTEXT context = new BRAVETIX_LORDANORCONTEXT(new EntityConnection(builder.ToString()));
-            return context;
+            return new BRAVETIX_LORDANORCONTEXT(new EntityConnection(builder.ToString()));
         }
 
         public static BRAVETIX_LORDANORCONTEXT GetSub_LordaNorContext()
@@ -985,8 +984,7 @@ namespace LORDANOR.EF
             builder.Provider = providerString;
             builder.ProviderConnectionString = BRAVETIX.DataAccess.AppConfiguration.S_ConnectionString;
             builder.Metadata = "res://*/BRAVETIX_LORDANORModel2014.csdl|res://*/BRAVETIX_LORDANORModel2014.ssdl|res://*/BRAVETIX_LORDANORModel2014.msl";
-            BRAVETIX_LORDANORCONTEXT context = new BRAVETIX_LORDANORCONTEXT(new EntityConnection(builder.ToString()));
-            return context;
+            return new BRAVETIX_LORDANORCONTEXT(new EntityConnection(builder.ToString()));
         }
        
         public static S_LORDANORCONTEXT GetS_LordaNorContext()
@@ -995,8 +993,7 @@ namespace LORDANOR.EF
             builder.Provider = providerString;
             builder.ProviderConnectionString = s_connString;
             builder.Metadata = "res://*/LORDANORModel2014.csdl|res://*/LORDANORModel2014.ssdl|res://*/LORDANORModel2014.msl";
-            S_LORDANORCONTEXT s_context = new S_LORDANORCONTEXT(new EntityConnection(builder.ToString()));
-            return s_context;
+            return new S_LORDANORCONTEXT(new EntityConnection(builder.ToString()));
         }
     }
 }
