@@ -43,11 +43,6 @@ namespace LORDANOR.EF
                 comm.ExecuteNonQuery();
 
             }
-            catch (Exception)
-            {
-                // Rethrows as is, so the stack trace keeps the original throw site.
-                throw;
-            }
             finally
             {
                 // Hands the parameters back, so the caller may pass them again.
