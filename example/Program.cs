@@ -9,7 +9,7 @@ using SqlServerStandIn;
 namespace Example
 {
     /// <summary>
-    /// One short pass over each job of the library, printing what comes back from the database.
+    /// One short pass over each part of the library, printing what comes back from the database.
     /// </summary>
     class Program
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace LORDANOR.EF.Tests
 {
-    /// <summary>The query shapes the jobs use, as they reach the database.</summary>
+    /// <summary>The query shapes that callers of the library use, as they reach the database.</summary>
     [Collection("Database")]
     public class QueryTests
     {
